@@ -1,0 +1,11 @@
+// Stand-in for the screen runtime (the host program that loads the callouts); not the runtime itself.
+namespace Ramco.VW.RT.Web.Controls
+{
+    public interface IControl
+    {
+    }
+
+    public interface IGlobalVariable
+    {
+    }
+}
