@@ -534,7 +534,7 @@ namespace amigaddiae_
                 _Message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 
             }
-            catch (Exception exx)
+            catch (Exception)
             {
             }
         }
