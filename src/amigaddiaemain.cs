@@ -35,9 +35,9 @@ namespace amigaddiae_
             }
             catch (Exception ex)
             {
-                // Context hooks label their messages "ep_ui_prf", while the hooks under Functions
-                // label theirs "amigaddiaemain". Keep the prefix when editing, so that a message
-                // can be traced back to its hook group.
+                // The IILBO and IContext hooks label their messages "ep_ui_prf", while the staged
+                // IIlboCallOut hooks label theirs "amigaddiaemain". Keep the prefix when editing,
+                // so that a message can be traced back to its hook group.
                 FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 // Every hook in this region rethrows as a plain Exception whose InnerException is
                 // the original. The original type is therefore only reachable through
@@ -955,7 +955,7 @@ namespace amigaddiae_
         }
         /// <summary>
         /// The catch variable is named exx because the parameter ex already holds the exception
-        /// being handled. The same naming is used in every ErrHdlr hook.
+        /// being handled. The ErrHdlr hooks before SetDataItem_ErrHdlr use the reverse naming.
         /// </summary>
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
@@ -1656,7 +1656,7 @@ namespace amigaddiae_
             {
             }
         }
-        #region Pre Processors
+        #region Asynchronous Calls
         /// <summary>
         /// The asynchronous begin and end hooks have no try/catch and add no message. Any exception
         /// raised here goes straight to the framework.

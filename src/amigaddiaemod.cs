@@ -12,8 +12,8 @@ namespace amigaddiae_
     /// <summary>
     /// Screen extension that the runtime calls through IILBO, IContext and IIlboCallOut. Every hook
     /// here returns a neutral default, so the screen behaves as if this module were not there. Each
-    /// catch block records the failure with FillMessageObject and then either rethrows it or
-    /// returns false.
+    /// hook's catch block records the failure with FillMessageObject, except in the Constructor
+    /// hooks, and then either rethrows it or returns false.
     /// </summary>
     public class amigaddiaemod:IILBO,IContext,IIlboCallOut //For Callout
     {
@@ -39,7 +39,7 @@ namespace amigaddiae_
 				    // Wrapping the exception keeps the original as InnerException but changes the
 				    // outer type to Exception. Callers that catch a specific type must look at
 				    // InnerException. The same wrap-and-rethrow pattern is used by every
-				    // non-PerformTask hook below.
+				    // hook below except the PerformTask_* callouts and the asynchronous hooks.
 				    throw (new Exception(exx.Message, exx));
 		    } 
 		}
